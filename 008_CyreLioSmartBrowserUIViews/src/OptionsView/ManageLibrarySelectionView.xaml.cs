@@ -1,0 +1,19 @@
+using System.Windows.Controls;
+
+namespace CyreLio.SmartBrowser.UI.Views.OptionsView
+{
+    /// <summary>
+    /// Interaction logic for ManageLibrarySelectionView.xaml
+    /// </summary>
+    public partial class ManageLibrarySelectionView : UserControl
+    {
+        /// <summary>
+        /// Builds the control tree declared in the paired XAML; no other setup happens here.
+        /// </summary>
+        public ManageLibrarySelectionView()
+        {
+            InitializeComponent();
+        }
+    }
+
+}

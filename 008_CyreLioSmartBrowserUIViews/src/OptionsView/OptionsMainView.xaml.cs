@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Controls;
+
+
+namespace CyreLio.SmartBrowser.UI.Views.OptionsView
+{
+    /// <summary>
+    /// Interaction logic for OptionsMainView.xaml
+    /// </summary>
+    public partial class OptionsMainView : UserControl
+    {
+        /// <summary>
+        /// Builds the control tree declared in OptionsMainView.xaml.
+        /// </summary>
+        public OptionsMainView()
+        {
+            try
+            {
+                InitializeComponent();
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}

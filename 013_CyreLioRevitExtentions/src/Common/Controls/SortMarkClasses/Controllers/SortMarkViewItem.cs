@@ -1,0 +1,28 @@
+using Autodesk.Revit.DB;
+
+using System;
+
+namespace CyreLio.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
+{
+    public class SortMarkViewItem
+    {
+        public string CurrentMark { get; set; }
+        public string NewMark { get; set; }
+        public string SortMarkId { get; set; }
+        public string LastSortMarkId { get; set; }
+        public string CalculatedSortMarkId { get; set; }
+        public string LastCalculatedSortMarkId { get; set; }
+
+        public override string ToString()
+        {
+            // A null property prints as empty text after its label. The calculated ids are
+            // labelled as indexes, so the output text differs from the property names.
+            return $"CurrentMark : {CurrentMark}, " +
+                $"New Mark : {NewMark}, " +
+                $"Sort Mark Id : {SortMarkId}, " +
+                $"Last Sort Mark Id : {LastSortMarkId}, " +
+                $"Calculated Index : {CalculatedSortMarkId}, " +
+                $"Last Calculated Index : {LastCalculatedSortMarkId}";
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using Autodesk.Revit.DB;
+
+namespace CyreLio.Revit.Extentions.Forms;
+
+/// <summary>
+/// Snapshot of one selected element used to place a copy the same way; every property has a setter,
+/// so values can be changed after construction.
+/// </summary>
+public class SelectedElementsInfo
+{
+    private ElementId _id;
+    private XYZ _insertionPoint;
+    private Element _host;
+    private XYZ _facingOrientation;
+    private XYZ _handOrientation;
+    private double _rotation;
+
+    public XYZ HandOrientation
+    {
+        get => _handOrientation;
+        set => _handOrientation = value;
+    }
+
+    public XYZ FacingOrientation
+    {
+        get => _facingOrientation;
+        set => _facingOrientation = value;
+    }
+
+    public double Rotation
+    {
+        get => _rotation;
+        set => _rotation = value;
+    }
+
+    public Element Host
+    {
+        get => _host;
+        set => _host = value;
+    }
+
+    /// <summary>
+    /// Leaves FacingOrientation and HandOrientation null and Rotation at 0, so readers must know
+    /// which constructor built the instance.
+    /// </summary>
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
+    {
+        _id = id;
+        _insertionPoint = insertionPoint;
+        _host = host;
+    }
+
+    /// <summary>
+    /// Facing comes before hand orientation here, and both are XYZ, so swapping them still
+    /// compiles.
+    /// </summary>
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation, XYZ handOrientation)
+    {
+        _id = id;
+        _insertionPoint = insertionPoint;
+        _host = host;
+        _facingOrientation = facing;
+        _rotation = rotation;
+        _handOrientation = handOrientation;
+    }
+
+    public XYZ InsertionPoint
+    {
+        get => _insertionPoint;
+        set => _insertionPoint = value;
+    }
+
+    public ElementId Id
+    {
+        get => _id;
+        set => _id = value;
+    }
+}
