@@ -5,7 +5,6 @@ using Autodesk.Revit.DB.Mechanical;
 
 using CyreLio.ElementUtils;
 using CyreLio.Geometry;
-using Autodesk.Revit.UI.Selection;
 
 namespace CyreLio.MepUtils
 {

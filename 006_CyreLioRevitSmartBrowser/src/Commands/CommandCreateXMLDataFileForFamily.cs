@@ -3,8 +3,6 @@ using Autodesk.Revit.UI;
 
 using Ac.AppApi.Controllers.Interfaces;
 
-using CyreLio.Licensing.Core;
-using CyreLio.Licensing.Models;
 
 namespace CyreLio.Revit.SmartBrowser.Commands
 {

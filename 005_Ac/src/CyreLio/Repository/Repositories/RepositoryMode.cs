@@ -1,4 +1,3 @@
-using CyreLio.CollectionExtensions.Attributes;
 using System;
 using System.Xml.Serialization;
 

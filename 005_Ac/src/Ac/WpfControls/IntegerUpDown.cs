@@ -1,0 +1,12 @@
+namespace Ac.WpfControls;
+
+/// <summary>
+/// Load marker of the WPF controls library: the preloader constructs it so the library loads
+/// before a screen needs it.
+/// </summary>
+public class IntegerUpDown
+{
+    public IntegerUpDown()
+    {
+    }
+}
