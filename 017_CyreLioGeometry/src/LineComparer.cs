@@ -18,9 +18,10 @@ public class LineComparer : IEqualityComparer<Line>
     {
         try
         {
-            // Key depends on endpoint order and formatted text, so reversed segments hash
-            // differently.
-            return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+            // Key depends on the formatted end points, taken in a fixed order so that a reversed
+            // segment, which Equals matches, hashes the same.
+            string start = CurveUtils.GetEndPoint(obj, 0).ToString(), end = CurveUtils.GetEndPoint(obj, 1).ToString();
+            return (string.CompareOrdinal(start, end) < 0 ? start + end : end + start).GetHashCode();
         }
         catch
         {

@@ -87,7 +87,9 @@ namespace CyreLio.Tests
             var comparer = new LineComparer();
             Line line = Line.CreateBound(new XYZ(0, 0, 0), new XYZ(1, 2, 3));
             Assert.True(comparer.Equals(line, Line.CreateBound(new XYZ(0, 0, 0), new XYZ(1, 2, 3))));
-            Assert.True(comparer.Equals(line, Line.CreateBound(new XYZ(1, 2, 3), new XYZ(0, 0, 0))));
+            Line reversed = Line.CreateBound(new XYZ(1, 2, 3), new XYZ(0, 0, 0));
+            Assert.True(comparer.Equals(line, reversed));
+            Assert.Single(new[] { line, reversed }.Distinct(comparer));
             Assert.False(comparer.Equals(line, Line.CreateBound(new XYZ(0, 0, 0), new XYZ(1, 2, 4))));
         }
     }
