@@ -8,10 +8,10 @@ namespace CyreLio.Revit.Extentions.Utilities
         /// Shows the message with the icon; the box has an OK button, and a Cancel button too when
         /// both flags are set.
         /// </summary>
-        public static DialogResult ShowMessage1(string message, MessageBoxIcon icon, bool showOkButton, bool showCancelButton)
+        public static void ShowMessage1(string message, MessageBoxIcon icon, bool showOkButton, bool showCancelButton)
         {
             MessageBoxButtons buttons = showOkButton && showCancelButton ? MessageBoxButtons.OKCancel : MessageBoxButtons.OK;
-            return MessageBox.Show(message, string.Empty, buttons, icon);
+            MessageBox.Show(message, string.Empty, buttons, icon);
         }
     }
 }

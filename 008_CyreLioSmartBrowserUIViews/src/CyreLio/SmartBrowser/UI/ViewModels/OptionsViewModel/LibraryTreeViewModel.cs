@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using CyreLio.SmartBrowser.Models.BrowserSettings;
-using CyreLio.Wpf.Extensions.Base;
 
 namespace CyreLio.SmartBrowser.UI.ViewModels.OptionsViewModel
 {
@@ -8,7 +7,7 @@ namespace CyreLio.SmartBrowser.UI.ViewModels.OptionsViewModel
     /// The tree of storage locations and their libraries; a library picked in it becomes the
     /// options' active library location.
     /// </summary>
-    public class LibraryTreeViewModel : BindableBase
+    public class LibraryTreeViewModel
     {
         public LibraryTreeViewModel(OptionsMainViewModel optionsMainVm)
         {
