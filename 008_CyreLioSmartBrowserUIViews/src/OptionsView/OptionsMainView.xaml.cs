@@ -10,7 +10,7 @@ namespace CyreLio.SmartBrowser.UI.Views.OptionsView
     public partial class OptionsMainView : UserControl
     {
         /// <summary>
-        /// Builds the control tree declared in OptionsMainView.xaml.
+        /// Builds the control tree declared in OptionsMainView.xaml; a failure to load it goes to the caller.
         /// </summary>
         public OptionsMainView()
         {
@@ -20,6 +20,7 @@ namespace CyreLio.SmartBrowser.UI.Views.OptionsView
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
