@@ -18,12 +18,12 @@ namespace CyreLio.MepUtils
       {
         if (fi is null) return false;
 
-        MechanicalFitting connector = fi.MEPModel as MechanicalFitting;
+        MechanicalFitting fitting = fi.MEPModel as MechanicalFitting;
         
         // Non-mechanical MEP models, such as plain families with no fitting, yield null from the
         // cast and count as not an elbow.
-        if (connector is null) return false;
-        if (connector.PartType == PartType.Elbow)
+        if (fitting is null) return false;
+        if (fitting.PartType == PartType.Elbow)
           return true;
       }
       catch (Exception)

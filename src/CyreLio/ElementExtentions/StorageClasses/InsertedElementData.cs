@@ -38,11 +38,11 @@ namespace CyreLio.ElementExtentions.StorageClasses
         {
             if (Items != null)
             {
-                foreach (InsertedElementDataItem element in Items)
+                foreach (InsertedElementDataItem item in Items)
                 {
-                    if (element.InsertedElement.UniqueId == Inserted.UniqueId)
+                    if (item.InsertedElement.UniqueId == Inserted.UniqueId)
                     {
-                        Items.Remove(element);
+                        Items.Remove(item);
                         // Returning right after Remove is required, since continuing a foreach
                         // over a modified List throws InvalidOperationException. Only the first
                         // pair with a matching UniqueId is removed, even if there are duplicates.

@@ -3,11 +3,11 @@ using System;
 
 namespace Ac.Revit.SmartBrowserDock.Common.Construction;
 
-public class QuickFactory<T, THeper> : IFactory<T, THeper>
+public class QuickFactory<T, THelper> : IFactory<T, THelper>
 {
-    private Func<THeper, T> _factoryMethod;
+    private Func<THelper, T> _factoryMethod;
 
-    public QuickFactory(Func<THeper, T> factoryMethod)
+    public QuickFactory(Func<THelper, T> factoryMethod)
     {
         // A null routine is rejected here so Construct never has to check it later.
         if (factoryMethod is null)
@@ -18,5 +18,5 @@ public class QuickFactory<T, THeper> : IFactory<T, THeper>
         _factoryMethod = factoryMethod;
     }
 
-    public T Construct(THeper helper) => _factoryMethod.Invoke(helper);
+    public T Construct(THelper helper) => _factoryMethod.Invoke(helper);
 }
