@@ -1,6 +1,6 @@
 // Stand-in for the CAD host's API (Autodesk.Revit.DB failure handling): the host can't be had
-// here, so this holds only the members the suite calls, plain. A failures accessor is built from a
-// transaction name and its failure messages.
+// here, so this holds only the members the suite calls, plain. A failures accessor is built from
+// its failure messages.
 using System;
 using System.Collections.Generic;
 
@@ -55,18 +55,14 @@ namespace Autodesk.Revit.DB
 
     public class FailuresAccessor
     {
-        private readonly string _transactionName;
         private readonly IList<FailureMessageAccessor> _failureMessages;
 
-        public FailuresAccessor(string transactionName, params FailureMessageAccessor[] failureMessages)
+        public FailuresAccessor(params FailureMessageAccessor[] failureMessages)
         {
-            _transactionName = transactionName;
             _failureMessages = failureMessages;
         }
 
         public IList<FailureMessageAccessor> GetFailureMessages() => _failureMessages;
-
-        public string GetTransactionName() => _transactionName;
 
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor failure) => failure.AttemptedResolutionTypes;
     }

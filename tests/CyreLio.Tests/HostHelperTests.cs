@@ -63,7 +63,7 @@ namespace CyreLio.Tests
             Console.SetOut(output);
             try
             {
-                Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace",
+                Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(
                     new FailureMessageAccessor(other, FailureResolutionType.Default, FailureResolutionType.DeleteElements, FailureResolutionType.SetValue))));
             }
             finally
@@ -72,9 +72,9 @@ namespace CyreLio.Tests
             }
             Assert.Contains("Cannot resolve failures", output.ToString());
 
-            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace",
+            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(
                 new FailureMessageAccessor(other), new FailureMessageAccessor(new FailureDefinitionId(BuiltInFailures.FamilyFailures.CannotMakeTypeCB.Guid)))));
-            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("Replace",
+            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor(
                 new FailureMessageAccessor(other, FailureResolutionType.Default))));
         }
 

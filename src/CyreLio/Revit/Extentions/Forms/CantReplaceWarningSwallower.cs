@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
@@ -9,13 +8,7 @@ namespace CyreLio.Revit.Extentions.Forms
         public FailureProcessingResult PreprocessFailures(
             FailuresAccessor failuresAccessor)
         {
-
-
-            var resolutionTypes = new List<FailureResolutionType>();
-            var failureMessageAccessor = new List<FailureMessageAccessor>();
-
             var failures = failuresAccessor.GetFailureMessages();
-           var  transName = failuresAccessor.GetTransactionName();
             foreach (var failure in failures)
             {
 
