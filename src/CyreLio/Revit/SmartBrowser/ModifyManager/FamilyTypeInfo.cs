@@ -1,7 +1,6 @@
 using CyreLio.SmartBrowser.Models.FamilyLibrary;
 using CyreLio.Utilities;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace CyreLio.Revit.SmartBrowser.ModifyManager
 {
@@ -18,7 +17,7 @@ namespace CyreLio.Revit.SmartBrowser.ModifyManager
         /// <summary>
         /// Stays -1 until assigned, since neither constructor sets it.
         /// </summary>
-        public long CategoryId = (long)-1;
+        public long CategoryId = -1;
 
         public List<ParameterData> typeParamsCurrent;
 
@@ -49,7 +48,7 @@ namespace CyreLio.Revit.SmartBrowser.ModifyManager
                 {
                     // Names compare ordinal and case-sensitive; with duplicate names the first one
                     // wins.
-                    return typeParamsCurrent.ToList().Find(x => x.ParameterName == name);
+                    return typeParamsCurrent.Find(x => x.ParameterName == name);
                 }
                 return null;
             }

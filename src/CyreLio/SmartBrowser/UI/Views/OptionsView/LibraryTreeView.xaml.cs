@@ -25,16 +25,16 @@ namespace CyreLio.SmartBrowser.UI.Views.OptionsView
         {
             LibraryTreeViewModel viewModel = this.DataContext as LibraryTreeViewModel;
 
-            if(e.NewValue is LibraryLocation)
+            if(e.NewValue is LibraryLocation libraryLocation)
             {
-                viewModel.SetActiveLibraryLocation((LibraryLocation)e.NewValue);
+                viewModel.SetActiveLibraryLocation(libraryLocation);
                 viewModel.OptionsMainVm.EnableOptionButton = viewModel.OptionsMainVm.CanManageLibrary(null);
                 viewModel.OptionsMainVm.EnableInformationButton = true;
                 viewModel.OptionsMainVm.IfNullEnableOptionButton = true;
 
                 // Cloud libraries offer removing the share, and every other storage type offers
                 // removing the local entry, so exactly one of the two is visible.
-                if (((LibraryLocation)e.NewValue).StorageType == LibraryStorageType.Cloud)
+                if (libraryLocation.StorageType == LibraryStorageType.Cloud)
                 {
                     viewModel.OptionsMainVm.RemoveLocalFromListVisibility = Visibility.Collapsed;
                     viewModel.OptionsMainVm.RemoveShareCloudVisibility = Visibility.Visible;

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Controls;
 
 
@@ -14,14 +13,7 @@ namespace CyreLio.SmartBrowser.UI.Views.OptionsView
         /// </summary>
         public OptionsMainView()
         {
-            try
-            {
-                InitializeComponent();
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            InitializeComponent();
         }
     }
 }
